@@ -81,7 +81,4 @@ public class PlayerScript : MonoBehaviour {
 		transform.position = position;
 		}
 	}
-
-	public virtual void Main () {
-	}
 }
