@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public class PlayerScript : MonoBehaviour {
 	// Use this for initialization
 	public virtual void Start () {
